@@ -10,6 +10,7 @@ using System.Threading;
 using System.Net;
 using System.Drawing;
 using System.IO.Compression;
+using System.Configuration;
 
 namespace hoi4_deleteandloadcode
 {
@@ -26,6 +27,7 @@ namespace hoi4_deleteandloadcode
         Random random1 = new Random();
         Random random = new Random();
         Random ucker = new Random();
+        string downloadSite = ConfigurationManager.AppSettings["DownloadSite"];
         public Form1()
         {
             InitializeComponent();
@@ -154,7 +156,7 @@ namespace hoi4_deleteandloadcode
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
                 Client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/countriez.zip"), lblCountryFolder.Text + "\\Countriez.zip");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/countriez.zip"), lblCountryFolder.Text + "\\Countriez.zip");
             }
         }
         private void ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
@@ -226,7 +228,7 @@ namespace hoi4_deleteandloadcode
 
         private void button2_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://downloads.example/");
+            System.Diagnostics.Process.Start(downloadSite);
         }
         /// <summary>
         /// Checks all input first and counts problems in isBad, so nothing is written unless every
@@ -287,13 +289,7 @@ namespace hoi4_deleteandloadcode
                 isBad++;
                 invalidPopup("Either you haven't set the mod folder or history/states is missing.", "Directory Error");
             }
-            if (tbCapitalID.Text != "" & capitalChecker)
-            {
-                // Writing the capital's localisation happens during validation, so it happens even
-                // if a later check fails and no state is changed.
-                capitalLocalization(tbCapitalID.Text);
-                }
-            else
+            if (!(tbCapitalID.Text != "" & capitalChecker))
             {
                 isBad++;
                 invalidPopup("Either the capital is blank or is not a valid province id.", "Capital Error");
@@ -307,6 +303,7 @@ namespace hoi4_deleteandloadcode
             }
             if (isBad == 0)
             {
+                capitalLocalization(tbCapitalID.Text);
                 changeforeachState(splited);
             }
             else
@@ -553,7 +550,7 @@ namespace hoi4_deleteandloadcode
                     // no file.
                     WebClient Client = new WebClient();
                     Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                    Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/victory_points_l_english.yml"), lblFolder1.Text + "\\localisation\\victory_points_l_english.yml");
+                    Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/victory_points_l_english.yml"), lblFolder1.Text + "\\localisation\\victory_points_l_english.yml");
                     MessageBox.Show("victory_points_l_english.yml was missing so it was downloaded.", "Missing File Downloaded", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Thread.Sleep(1000);
                 }
@@ -907,37 +904,37 @@ namespace hoi4_deleteandloadcode
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/names.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names.txt");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/names.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/names_sur.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/names_sur.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/leaders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/leaders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/commanders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/commanders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/naval.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/naval.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/cities.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt");
+                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/cities.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt");
             }
             this.tabControl.Enabled = true;
         }
@@ -1106,7 +1103,7 @@ namespace hoi4_deleteandloadcode
                     // below runs only if the file already exists after the sleep.
                     WebClient Client = new WebClient();
                     Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                    Client.DownloadFileAsync(new System.Uri("https://downloads.example/uploads/countries_l_english.yml"), lblFolder1.Text + "\\localisation\\countries_l_english.yml");
+                    Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/countries_l_english.yml"), lblFolder1.Text + "\\localisation\\countries_l_english.yml");
                     MessageBox.Show("countries_l_english.yml was missing so it was downloaded.", "Missing File Downloaded", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Thread.Sleep(1000);
                 }
@@ -1497,7 +1494,7 @@ namespace hoi4_deleteandloadcode
             string[] files = Directory.GetFiles(lblFolder1.Text + "\\history\\states", "*.txt");
             foreach (var item in files)
             {
-                string stateID = item.Replace(lblFolder1.Text + "\\history\\states\\", "");
+                string stateID = Path.GetFileName(item);
                 stateID = stateID.Replace(".txt", "");
                 stateID = stateID.Replace("-State_", "");
                 // The state id is cut from the file name: "12-State_12.txt" becomes "1212" after
@@ -1537,7 +1534,7 @@ namespace hoi4_deleteandloadcode
                 fileAll = "";
             foreach (var item in files)
             {
-                string stateID = item.Replace(lblFolder1.Text + "\\history\\states\\", "");
+                string stateID = Path.GetFileName(item);
                 stateID = stateID.Replace(".txt", "");
                 stateID = stateID.Replace("-State_", "");
                 stateID = stateID.Remove(stateID.Length - (stateID.Length / 2), (stateID.Length / 2));

@@ -10,6 +10,7 @@ namespace hoi4_deleteandloadcode.Tests
     {
         static readonly string[] Bad = { "localisation", "events", "tutorial", "common/ai_strategy", "common/bookmarks", "common/decisions", "common/national_focus", "common/on_actions", "history/units" };
         static readonly string[] Actions = { "btnStart1", "btnStart2", "btnStart3", "btnStart4", "btnStart5", "btnCreate" };
+        static readonly string[] Popularities = { "numDemocratic", "numCommunism", "numFacism", "numAuth" };
 
         [Fact]
         public void CancellingTheFolderPickerClearsTheFolderAndDisablesTheActions()
@@ -129,7 +130,7 @@ namespace hoi4_deleteandloadcode.Tests
             {
                 form.Press("btnGeneratePolitical_Click_1");
 
-                decimal[] values = new[] { "numDemocratic", "numCommunism", "numFacism", "numAuth" }.Select(n => form.Find<NumericUpDown>(n).Value).ToArray();
+                decimal[] values = Popularities.Select(n => form.Find<NumericUpDown>(n).Value).ToArray();
                 Assert.Equal(100, values.Sum());
                 Assert.Equal(values.Select(v => (double)v), form.Find<Chart>("chart_politics").Series["Series1"].Points.Select(p => p.YValues[0]));
             }
@@ -140,12 +141,12 @@ namespace hoi4_deleteandloadcode.Tests
         {
             using (Form1 form = Ui.Open())
             {
-                foreach (string name in new[] { "numDemocratic", "numCommunism", "numFacism", "numAuth" })
+                foreach (string name in Popularities)
                 {
                     form.Find<NumericUpDown>(name).Value = 0;
                 }
 
-                Assert.All(new[] { "numDemocratic", "numCommunism", "numFacism", "numAuth" }, n => Assert.Equal(25, form.Find<NumericUpDown>(n).Value));
+                Assert.All(Popularities, n => Assert.Equal(25, form.Find<NumericUpDown>(n).Value));
                 Assert.All(form.Find<Chart>("chart_politics").Series["Series1"].Points, p => Assert.Equal(25, p.YValues[0]));
             }
         }

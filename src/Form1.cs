@@ -891,8 +891,8 @@ namespace hoi4_deleteandloadcode
             }
         }
         /// <summary>
-        /// Starts an asynchronous download only for files missing from the "files" folder next to
-        /// the executable. Nothing waits for them, so a retry may be needed once they have arrived.
+        /// Downloads only the files missing from the "files" folder next to the executable, and
+        /// returns once each of them has arrived.
         /// </summary>
         void downloadNameFiles()
         {
@@ -904,37 +904,37 @@ namespace hoi4_deleteandloadcode
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/names.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names.txt");
+                Client.DownloadFile(new System.Uri(downloadSite + "uploads/names.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/names_sur.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt");
+                Client.DownloadFile(new System.Uri(downloadSite + "uploads/names_sur.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/leaders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt");
+                Client.DownloadFile(new System.Uri(downloadSite + "uploads/leaders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/commanders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt");
+                Client.DownloadFile(new System.Uri(downloadSite + "uploads/commanders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/naval.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt");
+                Client.DownloadFile(new System.Uri(downloadSite + "uploads/naval.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt"))
             {
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
-                Client.DownloadFileAsync(new System.Uri(downloadSite + "uploads/cities.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt");
+                Client.DownloadFile(new System.Uri(downloadSite + "uploads/cities.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt");
             }
             this.tabControl.Enabled = true;
         }

@@ -82,6 +82,9 @@ namespace hoi4_deleteandloadcode.Tests
             using (Form1 form = Creator(mod))
             {
                 form.Find<CheckBox>("cbGRL").Checked = true;
+                form.Find<CheckBox>("cbGRC").Checked = true;
+                form.Find<NumericUpDown>("numUpDownGRC").Value = 2;
+                form.Find<CheckBox>("cbCRNL").Checked = true;
 
                 var captions = form.Press("btnCreate_Click", DialogResult.Yes,
                     () => NameLists.All(f => File.Exists(Path.Combine(Ui.Files, f)) && new FileInfo(Path.Combine(Ui.Files, f)).Length == new FileInfo(Path.Combine(Site, f)).Length));
@@ -90,8 +93,6 @@ namespace hoi4_deleteandloadcode.Tests
                 Assert.All(NameLists, f => Assert.Equal(File.ReadAllText(Path.Combine(Site, f)), File.ReadAllText(Path.Combine(Ui.Files, f))));
                 Assert.Empty(Directory.GetFiles(Path.Combine(mod, "history", "countries")));
 
-                form.Find<CheckBox>("cbGRC").Checked = true;
-                form.Find<NumericUpDown>("numUpDownGRC").Value = 2;
                 form.Press("btnCreate_Click");
 
                 string history = File.ReadAllText(Path.Combine(mod, "history", "countries", "TST - Testland.txt"));
@@ -100,6 +101,7 @@ namespace hoi4_deleteandloadcode.Tests
                 Assert.Equal(4, leaders.Count);
                 Assert.All(leaders.Cast<Match>(), m => Assert.Contains(m.Groups[1].Value, names));
                 Assert.Equal(2, Regex.Matches(history, "create_corps_commander = \\{\n\tname = \"\\w+ \\w+\"\n\tportrait_path = \"gfx/leaders/").Count);
+                Assert.Single(Regex.Matches(history, "create_navy_leader = \\{\n\tname = \"\\w+ \\w+\"\n\tportrait_path = \"gfx/").Cast<Match>());
             }
         }
 

@@ -86,8 +86,7 @@ namespace hoi4_deleteandloadcode.Tests
                 form.Find<NumericUpDown>("numUpDownGRC").Value = 2;
                 form.Find<CheckBox>("cbCRNL").Checked = true;
 
-                var captions = form.Press("btnCreate_Click", DialogResult.Yes,
-                    () => NameLists.All(f => File.Exists(Path.Combine(Ui.Files, f)) && new FileInfo(Path.Combine(Ui.Files, f)).Length == new FileInfo(Path.Combine(Site, f)).Length));
+                var captions = form.Press("btnCreate_Click", DialogResult.Yes);
 
                 Assert.Equal(new[] { "Missing Files", "Missing Required Field" }, captions);
                 Assert.All(NameLists, f => Assert.Equal(File.ReadAllText(Path.Combine(Site, f)), File.ReadAllText(Path.Combine(Ui.Files, f))));

@@ -112,8 +112,8 @@ namespace hoi4_deleteandloadcode
                 // manpower is never 0.
                 File.AppendAllText(file, "        manpower=" + numericUpDown1.Value + Environment.NewLine);
                 // The last 19 characters of the picked item are cut off to leave only the category
-                // key, e.g. "town (4 building slots)" (23 chars) becomes "town". An item, or typed
-                // text, shorter than 19 characters makes Remove throw.
+                // key, e.g. "town (4 building slots)" (23 chars) becomes "town". btnStart1 refuses
+                // a shorter text before any file is touched.
                 File.AppendAllText(file, "        state_category = " + cbCategory.Text.Remove(cbCategory.Text.Length - 19, 19) + Environment.NewLine);
                 File.AppendAllText(file, "}" + Environment.NewLine);
 
@@ -130,6 +130,16 @@ namespace hoi4_deleteandloadcode
         {
             if (lblStateFolder.Text != "")
             {
+                if (!Directory.Exists(lblStateFolder.Text))
+                {
+                    invalidPopup("Either you haven't set the mod folder or history/states is missing.", "Directory Error");
+                    return;
+                }
+                if (cbCategory.Text.Length < 19)
+                {
+                    invalidPopup(cbCategory.Text + " is not a state category from the list.", "Invalid Category");
+                    return;
+                }
                 this.inProcess = true;
                 this.tabControl.Enabled = false;
                 changingeachfile();
@@ -145,14 +155,9 @@ namespace hoi4_deleteandloadcode
             if (lblCountryFolder.Text != "")
             { 
                 this.tabControl.Enabled = false;
-                // Only .txt files are removed. The archive is then downloaded into the same
-                // folder.
-                foreach (string file in Directory.GetFiles(lblCountryFolder.Text, "*.txt"))
-                {
-                    File.Delete(file);
-                }
-                // The download is asynchronous. Completed extracts it and re-enables the tabs, so
-                // the tab control stays disabled until then.
+                // The download is asynchronous. Completed removes the .txt files only once the
+                // archive has arrived, extracts it and re-enables the tabs, so the tab control
+                // stays disabled until then.
                 WebClient Client = new WebClient();
                 Client.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
                 Client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
@@ -165,11 +170,22 @@ namespace hoi4_deleteandloadcode
         }
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                invalidPopup("Countriez.zip could not be downloaded, so the country files were kept.", "Download Error");
+                this.tabControl.Enabled = true;
+                return;
+            }
+            // Only .txt files are removed.
+            foreach (string file in Directory.GetFiles(lblCountryFolder.Text, "*.txt"))
+            {
+                File.Delete(file);
+            }
             MessageBox.Show("Country Files Added!");
             string extractPath = lblCountryFolder.Text+ "\\Countriez.zip";
             string fileName = lblCountryFolder.Text;
             // ExtractToDirectory throws if an entry already exists, which is why the .txt files
-            // are deleted before downloading.
+            // are deleted first.
             System.IO.Compression.ZipFile.ExtractToDirectory(extractPath, fileName);
             File.Delete(lblCountryFolder.Text + "\\Countriez.zip");
             this.tabControl.Enabled = true;
@@ -240,10 +256,10 @@ namespace hoi4_deleteandloadcode
             doubleSpaceWarning = false;
             tabControl.Enabled = false;
             string s = tbCountryTag4.Text;
-            // Spaces are removed before the length check, so "A B C" passes as a 3-letter tag.
-            // Uppercasing is done by the text box, not here.
+            // Spaces are removed before the length check, and a tag that had any is refused, since
+            // the tag is written as typed. Uppercasing is done by the text box, not here.
             s = s.Replace(" ", "");
-            if (s.Any(char.IsDigit) || s.Length != 3)
+            if (s.Any(char.IsDigit) || s.Length != 3 || s != tbCountryTag4.Text)
             {
                 isBad++;
                 invalidPopup(tbCountryTag4.Text + " is an invalid Country Tag. Country tags must be 3 capitalized letters and no spaces.", "Invalid Country Tag");
@@ -327,6 +343,7 @@ namespace hoi4_deleteandloadcode
             foreach (var item in splited)
             {
                 fileAll = null;
+                breakam = false;
                 // Splitting on '\n' keeps any trailing '\r' on each line, and the later tab and
                 // space clean-up does not remove it.
                 string[] lines = File.ReadAllText(lblFolder1.Text + "\\history\\states\\" + item + "-State_" + item + ".txt").Split('\n');
@@ -454,8 +471,8 @@ namespace hoi4_deleteandloadcode
                     {
                         fileAll = fileAll + line + "\n";
                     }
-                    // breakam is set once and is never cleared inside the loop, so from then on no
-                    // state file in the list is rewritten.
+                    // A state that already has a history block is left as it is; breakam is
+                    // cleared again for the next state.
                     if (line.Contains("history") && line.Contains("=") && line.Contains("{"))
                     {
                         breakam = true;
@@ -491,8 +508,7 @@ namespace hoi4_deleteandloadcode
                                 }
                                 else
                                 {
-                                    // Setting breakam here also stops this file and all later ones
-                                    // from being written.
+                                    // Setting breakam here stops this file from being written.
                                     breakam = true;
                                     invalidPopup("Either the capital's state is blank or is not a valid state id.", "Capital Error");
                                 }
@@ -517,7 +533,7 @@ namespace hoi4_deleteandloadcode
                             stream.Write(info, 0, info.Length);
                         }
                     }
-                    catch (Exception ex) { Console.WriteLine(ex.ToString()); }
+                    catch (Exception ex) { Console.WriteLine(ex.ToString()); invalidPopup(item + "-State_" + item + ".txt could not be written.", "Write Error"); }
                 }
             }
             Console.WriteLine(fileAll);
@@ -1491,6 +1507,11 @@ namespace hoi4_deleteandloadcode
         private void btnStart5_Click(object sender, EventArgs e)
         {
             string fileAll = "";
+            if (!Directory.Exists(lblFolder1.Text + "\\history\\states"))
+            {
+                invalidPopup("Either you haven't set the mod folder or history/states is missing.", "Directory Error");
+                return;
+            }
             string[] files = Directory.GetFiles(lblFolder1.Text + "\\history\\states", "*.txt");
             foreach (var item in files)
             {

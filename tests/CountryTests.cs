@@ -156,7 +156,9 @@ namespace hoi4_deleteandloadcode.Tests
         public void CountryStatesGivesTheStatesToTheCountryWithTheCapital()
         {
             string mod = StatesMod();
-            using (Form1 form = States(mod, "TST", "1 12", "121"))
+            string state5 = "state={\n\tid=5\n\tname=\"STATE_5\"\n\thistory={\n\t\towner = OLD\n\t}\n\tprovinces={\n\t\t50 51 \n\t}\n}\n";
+            File.WriteAllText(Path.Combine(mod, "history", "states", "5-State_5.txt"), state5);
+            using (Form1 form = States(mod, "TST", "5 1 12", "121"))
             {
                 form.Press("btnStart4_Click");
 
@@ -166,6 +168,7 @@ namespace hoi4_deleteandloadcode.Tests
                 Assert.DoesNotMatch("\t\t\t121 3\\d\n", state1);
                 Assert.Matches("\t\tvictory_points = {\n\t\t\t121 3\\d\n\t\t}\n\t}\n", state12);
                 Assert.Contains("\tmanpower=1000\n\tstate_category = town\n", state12);
+                Assert.Equal(state5, Read(mod, "history", "states", "5-State_5.txt"));
                 Assert.StartsWith("l_english:\n\n VICTORY_POINTS_121:0 \"Testcity\"", Read(mod, "localisation", "victory_points_l_english.yml"));
             }
         }

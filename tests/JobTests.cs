@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -53,8 +54,28 @@ namespace hoi4_deleteandloadcode.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false, "tiny", "Invalid Category")]
+        [InlineData(true, "town (4 building slots)", "Directory Error")]
+        public void StateFixStopsBeforeAnyFileOnAShortCategoryOrAMissingStatesFolder(bool statesMissing, string category, string error)
+        {
+            string mod = Ui.Mod("history/states");
+            Ui.State(mod, 3, "30 31", "\tmanpower=0");
+            string state = File.ReadAllText(Path.Combine(mod, "history", "states", "3-State_3.txt"));
+            using (Form1 form = Ui.Open())
+            {
+                form.Pick(statesMissing ? Ui.Mod("history") : mod);
+                form.Find<ComboBox>("cbCategory").Text = category;
+
+                Assert.Equal(new[] { error }, form.Press("btnStart1_Click"));
+                Assert.Equal(state, File.ReadAllText(Path.Combine(mod, "history", "states", "3-State_3.txt")));
+                Assert.False(form.inProcess);
+                Assert.True(form.Find<TabControl>("tabControl").Enabled);
+            }
+        }
+
         [Fact]
-        public void CountryFilesReplacesTheHistoryFilesWithTheDownloadedArchive()
+        public void CountryFilesReplacesTheHistoryFilesOnlyOnceTheArchiveHasArrived()
         {
             string mod = Ui.Mod("history/countries");
             string countries = Path.Combine(mod, "history", "countries");
@@ -63,7 +84,14 @@ namespace hoi4_deleteandloadcode.Tests
             using (Form1 form = Ui.Open())
             {
                 form.Pick(mod);
+                FieldInfo site = typeof(Form1).GetField("downloadSite", BindingFlags.NonPublic | BindingFlags.Instance);
+                string served = (string)site.GetValue(form);
+                site.SetValue(form, served + "missing/");
 
+                Assert.Equal(new[] { "Download Error" }, form.Press("btnStart2_Click", done: () => form.Find<TabControl>("tabControl").Enabled));
+                Assert.Equal("capital = 1", File.ReadAllText(Path.Combine(countries, "OLD - Oldland.txt")));
+
+                site.SetValue(form, served);
                 form.Press("btnStart2_Click", done: () => form.Find<TabControl>("tabControl").Enabled);
 
                 Assert.Equal(new[] { "AVA - Avaland.txt", "BOR - Borland.txt", "COR - Corvia.txt", "notes.md" },
@@ -109,8 +137,10 @@ namespace hoi4_deleteandloadcode.Tests
             Ui.State(mod, 12, "120 121 122");
             using (Form1 form = Ui.Open())
             {
-                form.Pick(mod);
+                form.Pick(Ui.Mod("map"));
+                Assert.Equal(new[] { "Directory Error" }, form.Press("btnStart5_Click"));
 
+                form.Pick(mod);
                 form.Press("btnStart5_Click");
 
                 foreach (string list in new[] { "rocketsites.txt", "airports.txt" })

@@ -1035,7 +1035,7 @@ namespace hoi4_deleteandloadcode
                     }
                 }
             }
-            catch (Exception ex) { Console.WriteLine(ex.ToString()); }
+            catch (Exception ex) { Console.WriteLine(ex.ToString()); invalidPopup("The country history file could not be written, so nothing else was added.", "Write Error"); this.tabControl.Enabled = true; return; }
             if (File.Exists(lblFolder1.Text + "\\common\\countries\\colors.txt"))
             {
                 ColourEvent();
@@ -1076,7 +1076,7 @@ namespace hoi4_deleteandloadcode
                     stream.Write(info, 0, info.Length);
                 }
             }
-            catch (Exception ex) { Console.WriteLine(ex.ToString()); }
+            catch (Exception ex) { Console.WriteLine(ex.ToString()); invalidPopup("common/countries/" + InputName.Text + ".txt could not be written, so the tag and localisation were not added.", "Write Error"); this.tabControl.Enabled = true; return; }
             if (File.Exists(lblFolder1.Text + "\\common\\country_tags\\template_countries.txt"))
             {
                 TagEvent();

@@ -170,7 +170,8 @@ namespace hoi4_deleteandloadcode
         }
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
-            if (e.Error != null || e.Cancelled)
+            // The archive is looked for too, so a folder picked while downloading loses nothing.
+            if (e.Error != null || e.Cancelled || !File.Exists(lblCountryFolder.Text + "\\Countriez.zip"))
             {
                 invalidPopup("Countriez.zip could not be downloaded, so the country files were kept.", "Download Error");
                 this.tabControl.Enabled = true;

@@ -26,7 +26,7 @@ namespace hoi4_deleteandloadcode
         string ttWrite = "";
         Random random1 = new Random();
         Random random = new Random();
-        Random ucker = new Random();
+        Random randomJitter = new Random();
         string downloadSite = ConfigurationManager.AppSettings["DownloadSite"];
         public Form1()
         {
@@ -400,11 +400,11 @@ namespace hoi4_deleteandloadcode
                                 double manpowerPer = (int)numUpDownTotalPop.Value / numItems;
                                 // The jitter is a fraction in [-0.128461, 0.128461), so each state
                                 // lands within about 12.8% of its even share.
-                                double addToD = (ucker.Next(-128461, 128461) / 1000000.0) ;
-                                Console.WriteLine(addToD);
+                                double jitter = (randomJitter.Next(-128461, 128461) / 1000000.0) ;
+                                Console.WriteLine(jitter);
                                 // Example: share 333,333 with jitter 0.1 gives round(333,333 +
                                 // 33,333.3) = 366,666.
-                                double manpowerEval = Math.Round(manpowerPer + (manpowerPer * addToD));
+                                double manpowerEval = Math.Round(manpowerPer + (manpowerPer * jitter));
                                 mpVal = manpowerEval;
                                 Console.WriteLine(manpowerEval);
                                 fileAll = fileAll + "\tmanpower=" + manpowerEval.ToString() + "\n";
@@ -1495,7 +1495,7 @@ namespace hoi4_deleteandloadcode
         private void button3_Click(object sender, EventArgs e)
         {
             double tp = (int)numUpDownTotalPop.Value;
-            double trufund = (ucker.Next(-128461, 128461) / 1000000.0);
+            double trufund = (randomJitter.Next(-128461, 128461) / 1000000.0);
             Console.WriteLine(trufund);
             Console.WriteLine(Math.Round(tp + (tp*trufund)));
         }

@@ -339,12 +339,12 @@ namespace hoi4_deleteandloadcode
         {
 
     
-        bool breakam = false;
+        bool skipState = false;
             string fileAll = null;
             foreach (var item in splited)
             {
                 fileAll = null;
-                breakam = false;
+                skipState = false;
                 // Splitting on '\n' keeps any trailing '\r' on each line, and the later tab and
                 // space clean-up does not remove it.
                 string[] lines = File.ReadAllText(lblFolder1.Text + "\\history\\states\\" + item + "-State_" + item + ".txt").Split('\n');
@@ -472,11 +472,11 @@ namespace hoi4_deleteandloadcode
                     {
                         fileAll = fileAll + line + "\n";
                     }
-                    // A state that already has a history block is left as it is; breakam is
+                    // A state that already has a history block is left as it is; skipState is
                     // cleared again for the next state.
                     if (line.Contains("history") && line.Contains("=") && line.Contains("{"))
                     {
-                        breakam = true;
+                        skipState = true;
                     }
                     else if (line.Contains("name") && line.Contains("=") && line.Contains("STATE_") && line.Contains('"'))
                     {
@@ -509,8 +509,8 @@ namespace hoi4_deleteandloadcode
                                 }
                                 else
                                 {
-                                    // Setting breakam here stops this file from being written.
-                                    breakam = true;
+                                    // Setting skipState here stops this file from being written.
+                                    skipState = true;
                                     invalidPopup("Either the capital's state is blank or is not a valid state id.", "Capital Error");
                                 }
 
@@ -519,7 +519,7 @@ namespace hoi4_deleteandloadcode
                         fileAll += "\t}\n";
                     }
                 }
-                if (breakam == false)
+                if (skipState == false)
                 {
                     try
                     {

@@ -17,7 +17,7 @@ namespace hoi4_deleteandloadcode
     public partial class Form1 : Form
     {
         public bool inProcess;
-        int isBad;
+        int errorCount;
         bool doubleSpaceWarning;
         int answer;
         int total;
@@ -248,12 +248,12 @@ namespace hoi4_deleteandloadcode
             System.Diagnostics.Process.Start(downloadSite);
         }
         /// <summary>
-        /// Checks all input first and counts problems in isBad, so nothing is written unless every
+        /// Checks all input first and counts problems in errorCount, so nothing is written unless every
         /// check passes.
         /// </summary>
         private void btnStart4_Click(object sender, EventArgs e)
         {
-            isBad = 0;
+            errorCount = 0;
             doubleSpaceWarning = false;
             tabControl.Enabled = false;
             string s = tbCountryTag4.Text;
@@ -262,7 +262,7 @@ namespace hoi4_deleteandloadcode
             s = s.Replace(" ", "");
             if (s.Any(char.IsDigit) || s.Length != 3 || s != tbCountryTag4.Text)
             {
-                isBad++;
+                errorCount++;
                 invalidPopup(tbCountryTag4.Text + " is an invalid Country Tag. Country tags must be 3 capitalized letters and no spaces.", "Invalid Country Tag");
             }
             // Splitting on a single space turns each double space into an empty item. That is
@@ -280,7 +280,7 @@ namespace hoi4_deleteandloadcode
                         // State files must be named "<id>-State_<id>.txt", e.g. "12-State_12.txt".
                         if (!File.Exists(lblFolder1.Text + "\\history\\states\\" + item + "-State_"+item+".txt"))
                         {
-                            isBad++;
+                            errorCount++;
                             invalidPopup(item + "-State_" + item + ".txt doesn't exist.", "Missing State");
                         }
                     }
@@ -289,43 +289,43 @@ namespace hoi4_deleteandloadcode
                     {
                         if (!doubleSpaceWarning)
                         {
-                            isBad++;
+                            errorCount++;
                             invalidPopup("You cannot double space." , "Invalid Spacing");
                             doubleSpaceWarning = true;
                         }
                     }
                     else
                     {
-                        isBad++;
+                        errorCount++;
                         invalidPopup(item + " is an invalid state id format.", "Invalid Int");
                     }
                 }
             }
             else
             {
-                isBad++;
+                errorCount++;
                 invalidPopup("Either you haven't set the mod folder or history/states is missing.", "Directory Error");
             }
             if (!(tbCapitalID.Text != "" & capitalChecker))
             {
-                isBad++;
+                errorCount++;
                 invalidPopup("Either the capital is blank or is not a valid province id.", "Capital Error");
             }
             // The capital province text is checked again here, so a blank capital province raises
             // both capital errors.
             if (!(tbCapitalStateID.Text != "" & capitalStateChecker)|| !(tbCapitalID.Text != ""))
             {
-                isBad++;
+                errorCount++;
                 invalidPopup("Either the capital's state is blank or is not a valid state id.", "Capital Error");
             }
-            if (isBad == 0)
+            if (errorCount == 0)
             {
                 capitalLocalization(tbCapitalID.Text);
                 changeforeachState(splited);
             }
             else
             {
-                invalidPopup(isBad + " error(s) occured, nothing has changed.", "Errors");
+                invalidPopup(errorCount + " error(s) occured, nothing has changed.", "Errors");
                 this.tabControl.Enabled = true;
                 return;
             }

@@ -696,7 +696,7 @@ namespace hoi4_deleteandloadcode
 
             ttWrite = ttWrite + "\t" + "elections_allowed = " + updownElectionsAllowed.Text + "\n";
             ttWrite = ttWrite + "}" + "\n" + "\n";
-            // Colour is only checked here. The values are written later in dothatthang.
+            // Colour is only checked here. The values are written later in writeCountryFiles.
             if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "")
             {
                 bool workingRed;
@@ -893,12 +893,12 @@ namespace hoi4_deleteandloadcode
                 if (File.Exists(lblFolder1.Text + "\\history\\countries\\" + InputTag.Text + " - " + InputName.Text + ".txt"))
                 {
                     if (MessageBox.Show("Another country goes by this name and tag would you like to overwrite it?", "Country File Found", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                    { dothatthang(); }
+                    { writeCountryFiles(); }
                     else { this.tabControl.Enabled = true; }
                 }
                 else
                 {
-                    dothatthang();
+                    writeCountryFiles();
                 }
             }
             else
@@ -967,7 +967,7 @@ namespace hoi4_deleteandloadcode
         /// Writes the history file and then appends colour, tag and localisation entries to shared
         /// mod files. Those appends are not undone if a later step fails.
         /// </summary>
-        void dothatthang()
+        void writeCountryFiles()
         { 
             void ColourEvent()
             {

@@ -550,7 +550,7 @@ namespace hoi4_deleteandloadcode
 
             if (Directory.Exists(lblFolder1.Text + "\\localisation") && File.Exists(lblFolder1.Text + "\\localisation\\victory_points_l_english.yml")&& File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt"))
             {
-                LocalisationEvent();
+                appendVictoryPointName();
             }
             else
             {
@@ -581,10 +581,10 @@ namespace hoi4_deleteandloadcode
 
                 if (Directory.Exists(lblFolder1.Text + "\\localisation") && File.Exists(lblFolder1.Text + "\\localisation\\victory_points_l_english.yml"))
                 {
-                    LocalisationEvent();
+                    appendVictoryPointName();
                 }
             }
-            void LocalisationEvent()
+            void appendVictoryPointName()
             {
                 string[] lines = File.ReadAllLines(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt");
                 string city = lines[randoms.Next(lines.Length)];
@@ -969,7 +969,7 @@ namespace hoi4_deleteandloadcode
         /// </summary>
         void writeCountryFiles()
         { 
-            void ColourEvent()
+            void appendColour()
             {
                 int r = 0;
                 int g = 0;
@@ -1002,13 +1002,13 @@ namespace hoi4_deleteandloadcode
                     File.AppendAllText(lblFolder1.Text + "\\common\\countries\\colors.txt", "\n" + InputTag.Text + " = {" + "\n" + "\tcolor = rgb { " + tbRed.Text + " " + tbGreen.Text + " " + tbBlue.Text + " }" + "\n" + "\tcolor_ui  = rgb { " + r + " " + g + " " + b + " }" + "\n" + "}");
                 
             }
-            void TagEvent()
+            void appendTag()
             {
                 // The tag entry points to "countries/<Name>.txt", which matches the file written
                 // under common\countries above.
                 File.AppendAllText(lblFolder1.Text + "\\common\\country_tags\\template_countries.txt", "\n" + InputTag.Text + " = \"countries/" + InputName.Text + ".txt\"");
             }
-            void LocalisationEvent2()
+            void appendLocalisation()
             {
                 // Every entry holds placeholder text (COUNTRY_NAME, COUNTRY_DEF,
                 // PEOPLES_ADJECTIVE) to be filled in by hand.
@@ -1039,7 +1039,7 @@ namespace hoi4_deleteandloadcode
             catch (Exception ex) { Console.WriteLine(ex.ToString()); invalidPopup("The country history file could not be written, so nothing else was added.", "Write Error"); this.tabControl.Enabled = true; return; }
             if (File.Exists(lblFolder1.Text + "\\common\\countries\\colors.txt"))
             {
-                ColourEvent();
+                appendColour();
             }
             else
             {
@@ -1062,7 +1062,7 @@ namespace hoi4_deleteandloadcode
 
                 if (File.Exists(lblFolder1.Text + "\\common\\countries\\colors.txt"))
                 {
-                    ColourEvent();
+                    appendColour();
                 }
             }
             // The colour is written with two spaces between values, taken straight from the text
@@ -1080,7 +1080,7 @@ namespace hoi4_deleteandloadcode
             catch (Exception ex) { Console.WriteLine(ex.ToString()); invalidPopup("common/countries/" + InputName.Text + ".txt could not be written, so the tag and localisation were not added.", "Write Error"); this.tabControl.Enabled = true; return; }
             if (File.Exists(lblFolder1.Text + "\\common\\country_tags\\template_countries.txt"))
             {
-                TagEvent();
+                appendTag();
             }
             else
             {
@@ -1101,12 +1101,12 @@ namespace hoi4_deleteandloadcode
 
                 if (File.Exists(lblFolder1.Text + "\\common\\country_tags\\template_countries.txt"))
                 {
-                    TagEvent();
+                    appendTag();
                 }
             }
             if (Directory.Exists(lblFolder1.Text + "\\localisation") && File.Exists(lblFolder1.Text + "\\localisation\\countries_l_english.yml"))
             {
-                LocalisationEvent2();
+                appendLocalisation();
             }
             else
             {
@@ -1127,7 +1127,7 @@ namespace hoi4_deleteandloadcode
 
                 if (Directory.Exists(lblFolder1.Text + "\\localisation") && File.Exists(lblFolder1.Text + "\\localisation\\countries_l_english.yml"))
                 {
-                    LocalisationEvent2();
+                    appendLocalisation();
                 }
             }
             MessageBox.Show("Your country was successfully created.", "Country Created", MessageBoxButtons.OK, MessageBoxIcon.Information);

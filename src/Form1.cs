@@ -349,7 +349,7 @@ namespace hoi4_deleteandloadcode
                 // space clean-up does not remove it.
                 string[] lines = File.ReadAllText(lblFolder1.Text + "\\history\\states\\" + item + "-State_" + item + ".txt").Split('\n');
                 string last = "";
-                string comparer = "";
+                string province = "";
                 string[] provinces;
                 if (cbRSC.Checked == true)
                 {
@@ -357,29 +357,29 @@ namespace hoi4_deleteandloadcode
                     {
                         // The province list is taken to be the line right after a line that holds
                         // "provinces", "=" and "{". If several lines match, the last one wins; if
-                        // none match, comparer stays empty.
+                        // none match, province stays empty.
                         if (last.Contains("provinces") && last.Contains("=") && last.Contains("{"))
                         {
-                            comparer = line;
+                            province = line;
                         }
                         last = line;
                     }
                     // All tabs are stripped first, so the second Replace finds nothing; separators
                     // come only from spaces.
-                    comparer = comparer.Replace("\t", "");
-                    comparer = comparer.Replace("\t", " ");
+                    province = province.Replace("\t", "");
+                    province = province.Replace("\t", " ");
                     // Runs of spaces are folded into one so that Split yields one entry per
                     // province id.
-                    while (comparer.IndexOf("  ") >= 0)
+                    while (province.IndexOf("  ") >= 0)
                     {
-                        comparer = comparer.Replace("  ", " ");
+                        province = province.Replace("  ", " ");
                     }
                 
-                    comparer.Remove(comparer.Length - 1, 1);
-                    provinces = comparer.Split(' ');
+                    province.Remove(province.Length - 1, 1);
+                    provinces = province.Split(' ');
                     // Picks one province of the state to carry the victory points written into the
                     // history block below.
-                    comparer = provinces[randoms.Next(0, provinces.Count() - 1)];
+                    province = provinces[randoms.Next(0, provinces.Count() - 1)];
                 }
                 // mpVal is reset for each state. A state_category line met before any manpower
                 // line therefore sees 0 and is mapped to wasteland.
@@ -488,12 +488,12 @@ namespace hoi4_deleteandloadcode
                         if (cbRSC.Checked == true)
                         {
                             fileAll += "\t\tvictory_points = {\n";
-                            fileAll = fileAll + "\t\t\t" + comparer + " " + random.Next(1, 20) + "\n";
+                            fileAll = fileAll + "\t\t\t" + province + " " + random.Next(1, 20) + "\n";
                             fileAll += "\t\t}\n";
                             // Every state with random capitals on gets a localisation line for its
                             // chosen province, on top of the one added for the capital in
                             // btnStart4.
-                            capitalLocalization(comparer);
+                            capitalLocalization(province);
                             // Both sides share the folder prefix and pattern, so this is true only
                             // when the state id equals the capital state id.
                             if (lblFolder1.Text + "\\history\\states\\" + item + "-State_" + item + ".txt" == lblFolder1.Text + "\\history\\states\\"+ tbCapitalStateID.Text + "-State_" + tbCapitalStateID.Text + ".txt")
@@ -1524,30 +1524,30 @@ namespace hoi4_deleteandloadcode
                 // the same.
                 stateID = stateID.Remove(stateID.Length - (stateID.Length / 2), (stateID.Length / 2));
                 string[] lines = File.ReadAllText(item).Split('\n');
+                string province = "";
                 string last = "";
-                string comparer = "";
                 string[] provinces;
                 foreach (string line in lines)
                 {
-                    // Same look-ahead as in changeforeachState with the variable names swapped:
-                    // last takes the line after the "provinces = {" line.
-                    if (comparer.Contains("provinces") && comparer.Contains("=") && comparer.Contains("{"))
+                    // Same look-ahead as in changeforeachState: province takes the line after the
+                    // "provinces = {" line.
+                    if (last.Contains("provinces") && last.Contains("=") && last.Contains("{"))
                     {
-                        last = line;
+                        province = line;
                     }
-                    comparer = line;
+                    last = line;
                 }
-                last = last.Replace("\t", "");
-                last = last.Replace("\t", " ");
-                while (last.IndexOf("  ") >= 0)
+                province = province.Replace("\t", "");
+                province = province.Replace("\t", " ");
+                while (province.IndexOf("  ") >= 0)
                 {
-                    last = last.Replace("  ", " ");
+                    province = province.Replace("  ", " ");
                 }
 
-                last.Remove(last.Length - 1, 1);
-                provinces = last.Split(' ');
-                last = provinces[randoms.Next(0, provinces.Count() - 1)];
-                fileAll = fileAll + stateID + "={" +last+" }"+"\n";
+                province.Remove(province.Length - 1, 1);
+                provinces = province.Split(' ');
+                province = provinces[randoms.Next(0, provinces.Count() - 1)];
+                fileAll = fileAll + stateID + "={" +province+" }"+"\n";
             }
                 Console.WriteLine("Line:"+ fileAll);
                 // The output is appended, not overwritten, so running twice lists every state
@@ -1561,29 +1561,29 @@ namespace hoi4_deleteandloadcode
                 stateID = stateID.Replace("-State_", "");
                 stateID = stateID.Remove(stateID.Length - (stateID.Length / 2), (stateID.Length / 2));
                 string[] lines = File.ReadAllText(item).Split('\n');
+                string province = "";
                 string last = "";
-                string comparer = "";
                 string[] provinces;
                 foreach (string line in lines)
                 {
-                    if (comparer.Contains("provinces") && comparer.Contains("=") && comparer.Contains("{"))
+                    if (last.Contains("provinces") && last.Contains("=") && last.Contains("{"))
                     {
-                        last = line;
+                        province = line;
                     }
-                    comparer = line;
+                    last = line;
                 }
-                last = last.Replace("\t", "");
-                last = last.Replace("\t", " ");
-                while (last.IndexOf("  ") >= 0)
+                province = province.Replace("\t", "");
+                province = province.Replace("\t", " ");
+                while (province.IndexOf("  ") >= 0)
                 {
-                    last = last.Replace("  ", " ");
+                    province = province.Replace("  ", " ");
                 }
 
-                last.Remove(last.Length - 1, 1);
+                province.Remove(province.Length - 1, 1);
                 {
-                    provinces = last.Split(' ');
-                    last = provinces[randoms.Next(0, provinces.Count() - 1)];
-                    fileAll = fileAll + stateID + "={" + last + " }" + "\n";
+                    provinces = province.Split(' ');
+                    province = provinces[randoms.Next(0, provinces.Count() - 1)];
+                    fileAll = fileAll + stateID + "={" + province + " }" + "\n";
                 }
             }
             Console.WriteLine("Line:" + fileAll);

@@ -183,12 +183,11 @@ namespace hoi4_deleteandloadcode
                 File.Delete(file);
             }
             MessageBox.Show("Country Files Added!");
-            string extractPath = lblCountryFolder.Text+ "\\Countriez.zip";
-            string fileName = lblCountryFolder.Text;
+            string zipPath = lblCountryFolder.Text+ "\\Countriez.zip";
             // ExtractToDirectory throws if an entry already exists, which is why the .txt files
             // are deleted first.
-            System.IO.Compression.ZipFile.ExtractToDirectory(extractPath, fileName);
-            File.Delete(lblCountryFolder.Text + "\\Countriez.zip");
+            System.IO.Compression.ZipFile.ExtractToDirectory(zipPath, lblCountryFolder.Text);
+            File.Delete(zipPath);
             this.tabControl.Enabled = true;
         }
         private void btnStart3_Click_1(object sender, EventArgs e)

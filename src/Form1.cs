@@ -230,9 +230,7 @@ namespace hoi4_deleteandloadcode
             {
                 Directory.Delete(lblFolder1.Text + "\\history\\units", true);
             }
-            string deleteString = "All the useless files have been removed.";
-            string deleteString2 = "Bad Files Removed";
-            MessageBox.Show(deleteString, deleteString2, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("All the useless files have been removed.", "Bad Files Removed", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.tabControl.Enabled = true;
         }
 
@@ -699,11 +697,11 @@ namespace hoi4_deleteandloadcode
             if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "")
             {
                 bool workingRed;
-                workingRed = int.TryParse(tbRed.Text, out int HolderR);
+                workingRed = int.TryParse(tbRed.Text, out _);
                 bool workingGreen;
-                workingGreen = int.TryParse(tbGreen.Text, out int HolderG);
+                workingGreen = int.TryParse(tbGreen.Text, out _);
                 bool workingBlue;
-                workingBlue = int.TryParse(tbBlue.Text, out int HolderB);
+                workingBlue = int.TryParse(tbBlue.Text, out _);
                 if (workingRed==false||workingGreen==false||workingBlue==false)
                 {
                     missing = true;
@@ -974,11 +972,11 @@ namespace hoi4_deleteandloadcode
                 int g = 0;
                 int b = 0;
                 bool workingRed;
-                workingRed = int.TryParse(tbRed.Text, out int HolderR);
+                workingRed = int.TryParse(tbRed.Text, out _);
                 bool workingGreen;
-                workingGreen = int.TryParse(tbGreen.Text, out int HolderG);
+                workingGreen = int.TryParse(tbGreen.Text, out _);
                 bool workingBlue;
-                workingBlue = int.TryParse(tbBlue.Text, out int HolderB);
+                workingBlue = int.TryParse(tbBlue.Text, out _);
                 if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "" && workingRed == true && workingGreen == true && workingBlue == true)
                 {
                     r = Convert.ToInt32(tbRed.Text);
@@ -1404,11 +1402,11 @@ namespace hoi4_deleteandloadcode
         private void tbRed_TextChanged(object sender, EventArgs e)
         {
             bool workingRed;
-            workingRed = int.TryParse(tbRed.Text, out int HolderR);
+            workingRed = int.TryParse(tbRed.Text, out _);
             bool workingGreen;
-            workingGreen = int.TryParse(tbGreen.Text, out int HolderG);
+            workingGreen = int.TryParse(tbGreen.Text, out _);
             bool workingBlue;
-            workingBlue = int.TryParse(tbBlue.Text, out int HolderB);
+            workingBlue = int.TryParse(tbBlue.Text, out _);
             if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "" && workingRed == true && workingGreen == true && workingBlue == true)
             {
                 int HoverR = Convert.ToInt32(tbRed.Text);
@@ -1448,8 +1446,7 @@ namespace hoi4_deleteandloadcode
                     }
                     // Color.FromArgb with three arguments uses full alpha. The clamping above
                     // keeps it from throwing.
-                    Color newC = new Color();
-                    newC = Color.FromArgb(HoverR, HoverG, HoverB);
+                    Color newC = Color.FromArgb(HoverR, HoverG, HoverB);
                     tbRed.ForeColor = newC;
                     tbGreen.ForeColor = newC;
                     tbBlue.ForeColor = newC;
@@ -1460,18 +1457,17 @@ namespace hoi4_deleteandloadcode
         {
             ColorDialog colordialog = new ColorDialog();
             bool workingRed;
-            workingRed = int.TryParse(tbRed.Text, out int HolderR);
+            workingRed = int.TryParse(tbRed.Text, out _);
             bool workingGreen;
-            workingGreen = int.TryParse(tbGreen.Text, out int HolderG);
+            workingGreen = int.TryParse(tbGreen.Text, out _);
             bool workingBlue;
-            workingBlue = int.TryParse(tbBlue.Text, out int HolderB);
+            workingBlue = int.TryParse(tbBlue.Text, out _);
                 if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "" && workingRed == true && workingGreen == true && workingBlue == true)
             {
                 int HoverR = Convert.ToInt32(tbRed.Text);
                 int HoverG = Convert.ToInt32(tbGreen.Text);
                 int HoverB = Convert.ToInt32(tbBlue.Text);
-                Color newC = new Color();
-                newC = Color.FromArgb(HoverR, HoverG, HoverB);
+                Color newC = Color.FromArgb(HoverR, HoverG, HoverB);
                 colordialog.Color = newC;
             }
             // Setting the three Text values fires the colour TextChanged handler. Until all three

@@ -1145,7 +1145,7 @@ namespace hoi4_deleteandloadcode
             total = 0;
             // answer is 1..4 and picks the order the four shares are filled, so no single ideology
             // always gets the first and largest draw.
-            answer = random.Next(1, (5));
+            answer = random.Next(1, 5);
             if (answer == 1)
             {
                 Demo();
@@ -1186,7 +1186,7 @@ namespace hoi4_deleteandloadcode
         {
             // Each share draws 1..100 and is capped at what is left of 100. Once the total reaches
             // 100, the remaining shares are 0. Example: 60, then 50 is capped to 40, then 0 and 0.
-            answer = random.Next(1, (101));
+            answer = random.Next(1, 101);
             if (total + answer <= 100)
             {
                 numDemocratic.Value = answer;
@@ -1207,7 +1207,7 @@ namespace hoi4_deleteandloadcode
         }
         void Comm()
         {
-            answer = random.Next(1, (101));
+            answer = random.Next(1, 101);
             if (total + answer <= 100)
             {
                 numCommunism.Value = answer;
@@ -1228,7 +1228,7 @@ namespace hoi4_deleteandloadcode
         }
         void Faci()
         {
-            answer = random.Next(1, (101));
+            answer = random.Next(1, 101);
             if (total + answer <= 100)
             {
                 numFacism.Value = answer;
@@ -1249,7 +1249,7 @@ namespace hoi4_deleteandloadcode
         }
         void Auth()
         {
-            answer = random.Next(1, (101));
+            answer = random.Next(1, 101);
             if (total + answer <= 100)
             {
                 numAuth.Value = answer;

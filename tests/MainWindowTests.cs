@@ -7,7 +7,7 @@ using Xunit;
 
 namespace hoi4_deleteandloadcode.Tests
 {
-    public class JobTests
+    public class MainWindowTests
     {
         static readonly string[] Bad = { "localisation", "events", "tutorial", "common/ai_strategy", "common/bookmarks", "common/decisions", "common/national_focus", "common/on_actions", "history/units" };
         static readonly string[] Actions = { "btnStart1", "btnStart2", "btnStart3", "btnStart4", "btnStart5", "btnCreate" };

@@ -1409,44 +1409,44 @@ namespace hoi4_deleteandloadcode
             workingBlue = int.TryParse(tbBlue.Text, out _);
             if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "" && workingRed == true && workingGreen == true && workingBlue == true)
             {
-                int HoverR = Convert.ToInt32(tbRed.Text);
+                int red = Convert.ToInt32(tbRed.Text);
                     // Writing the clamped Text fires this handler again; the second pass finds the
                     // value in range and stops.
-                    if (HoverR > 255)
+                    if (red > 255)
                     {
-                        HoverR = 255;
+                        red = 255;
                         tbRed.Text = "255";
                     }
-                    else if (HoverR < 0)
+                    else if (red < 0)
                     {
-                        HoverR = 0;
+                        red = 0;
                         tbRed.Text = "0";
                     }
-                    int HoverG = Convert.ToInt32(tbGreen.Text);
-                    if (HoverG > 255)
+                    int green = Convert.ToInt32(tbGreen.Text);
+                    if (green > 255)
                     {
-                        HoverG = 255;
+                        green = 255;
                         tbGreen.Text = "255";
                     }
-                    else if (HoverG < 0)
+                    else if (green < 0)
                     {
-                        HoverG = 0;
+                        green = 0;
                         tbGreen.Text = "0";
                     }
-                    int HoverB = Convert.ToInt32(tbBlue.Text);
-                    if (HoverB > 255)
+                    int blue = Convert.ToInt32(tbBlue.Text);
+                    if (blue > 255)
                     {
-                        HoverB = 255;
+                        blue = 255;
                         tbBlue.Text = "255";
                     }
-                    else if (HoverB < 0)
+                    else if (blue < 0)
                     {
-                        HoverB = 0;
+                        blue = 0;
                         tbBlue.Text = "0";
                     }
                     // Color.FromArgb with three arguments uses full alpha. The clamping above
                     // keeps it from throwing.
-                    Color newC = Color.FromArgb(HoverR, HoverG, HoverB);
+                    Color newC = Color.FromArgb(red, green, blue);
                     tbRed.ForeColor = newC;
                     tbGreen.ForeColor = newC;
                     tbBlue.ForeColor = newC;
@@ -1464,10 +1464,10 @@ namespace hoi4_deleteandloadcode
             workingBlue = int.TryParse(tbBlue.Text, out _);
                 if (tbRed.Text != "" && tbGreen.Text != "" && tbBlue.Text != "" && workingRed == true && workingGreen == true && workingBlue == true)
             {
-                int HoverR = Convert.ToInt32(tbRed.Text);
-                int HoverG = Convert.ToInt32(tbGreen.Text);
-                int HoverB = Convert.ToInt32(tbBlue.Text);
-                Color newC = Color.FromArgb(HoverR, HoverG, HoverB);
+                int red = Convert.ToInt32(tbRed.Text);
+                int green = Convert.ToInt32(tbGreen.Text);
+                int blue = Convert.ToInt32(tbBlue.Text);
+                Color newC = Color.FromArgb(red, green, blue);
                 colordialog.Color = newC;
             }
             // Setting the three Text values fires the colour TextChanged handler. Until all three

@@ -170,8 +170,9 @@ namespace hoi4_deleteandloadcode
         }
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
+            string zipPath = lblCountryFolder.Text+ "\\Countriez.zip";
             // The archive is looked for too, so a folder picked while downloading loses nothing.
-            if (e.Error != null || e.Cancelled || !File.Exists(lblCountryFolder.Text + "\\Countriez.zip"))
+            if (e.Error != null || e.Cancelled || !File.Exists(zipPath))
             {
                 invalidPopup("Countriez.zip could not be downloaded, so the country files were kept.", "Download Error");
                 this.tabControl.Enabled = true;
@@ -183,7 +184,6 @@ namespace hoi4_deleteandloadcode
                 File.Delete(file);
             }
             MessageBox.Show("Country Files Added!");
-            string zipPath = lblCountryFolder.Text+ "\\Countriez.zip";
             // ExtractToDirectory throws if an entry already exists, which is why the .txt files
             // are deleted first.
             System.IO.Compression.ZipFile.ExtractToDirectory(zipPath, lblCountryFolder.Text);

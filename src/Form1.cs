@@ -917,37 +917,31 @@ namespace hoi4_deleteandloadcode
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names.txt"))
             {
                 WebClient Client = new WebClient();
-                Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
                 Client.DownloadFile(new System.Uri(downloadSite + "uploads/names.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt"))
             {
                 WebClient Client = new WebClient();
-                Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
                 Client.DownloadFile(new System.Uri(downloadSite + "uploads/names_sur.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\names_sur.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt"))
             {
                 WebClient Client = new WebClient();
-                Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
                 Client.DownloadFile(new System.Uri(downloadSite + "uploads/leaders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\leaders.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt"))
             {
                 WebClient Client = new WebClient();
-                Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
                 Client.DownloadFile(new System.Uri(downloadSite + "uploads/commanders.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\commanders.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt"))
             {
                 WebClient Client = new WebClient();
-                Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
                 Client.DownloadFile(new System.Uri(downloadSite + "uploads/naval.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\naval.txt");
             }
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt"))
             {
                 WebClient Client = new WebClient();
-                Client.DownloadFileCompleted += new AsyncCompletedEventHandler(NameCompleted);
                 Client.DownloadFile(new System.Uri(downloadSite + "uploads/cities.txt"), Path.GetDirectoryName(Application.ExecutablePath) + "\\files\\cities.txt");
             }
             this.tabControl.Enabled = true;

@@ -245,8 +245,8 @@ namespace hoi4_deleteandloadcode
             System.Diagnostics.Process.Start(downloadSite);
         }
         /// <summary>
-        /// Checks all input first and counts problems in errorCount, so nothing is written unless every
-        /// check passes.
+        /// Checks all input first and counts problems in errorCount, so nothing is written unless
+        /// every check passes.
         /// </summary>
         private void btnStart4_Click(object sender, EventArgs e)
         {
